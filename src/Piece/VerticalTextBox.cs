@@ -19,6 +19,8 @@ namespace DraleRen.Piece
         public VerticalTextBox()
         {
             this.textBox.BorderStyle = BorderStyle.None;
+            // The designers place it on dark backgrounds.
+            this.ForeColor = Color.White;
             this.lblPlaceholder.ForeColor = Color.Gray;
             this.lblPlaceholder.AutoSize = false;
             this.lblPlaceholder.Click += (sender, e) => this.textBox.Focus();

@@ -33,7 +33,7 @@ namespace DraleRen.SubScreen
             this.tableLayout05 = new TableLayoutPanel();
             this.pictureBox3 = new PictureBox();
             this.tableLayout06 = new TableLayoutPanel();
-            this.lbSelect = new Label();
+            this.lbSelect = new Label16();
             this.tableLayout07 = new TableLayoutPanel();
             this.btnGas = new HoverButton();
             this.btnOpa = new HoverButton();
@@ -369,7 +369,7 @@ namespace DraleRen.SubScreen
         private TableLayoutPanel tableLayout05;
         private PictureBox pictureBox3;
         private TableLayoutPanel tableLayout06;
-        private Label lbSelect;
+        private Label16 lbSelect;
         private TableLayoutPanel tableLayout07;
         private HoverButton btnGas;
         private HoverButton btnOpa;
