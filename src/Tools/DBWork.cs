@@ -21,18 +21,8 @@ namespace DraleRen.Tools
                 strSql += "; SELECT last_insert_rowid();";
             }
 
-            using (SQLiteConnection conn = new SQLiteConnection(EtcTools.__DATABASE_CONN_STR__))
-            using (SQLiteCommand cmd = new SQLiteCommand(strSql, conn))
-            {
-                conn.Open();
-                AddParameters(cmd, data, "@");
-                if (isReturnId)
-                {
-                    return System.Convert.ToInt32(cmd.ExecuteScalar());
-                }
-                cmd.ExecuteNonQuery();
-                return 0;
-            }
+            object newId = Execute(strSql, cmd => AddParameters(cmd, data, "@"));
+            return isReturnId ? System.Convert.ToInt32(newId) : 0;
         }
 
         /// <summary>
@@ -75,14 +65,18 @@ namespace DraleRen.Tools
             }
         }
 
-        private static void Execute(string strSql, System.Action<SQLiteCommand> setParameters)
+        /// <summary>
+        /// Runs the statement on a new connection; returns the first column of its first row, if
+        /// any.
+        /// </summary>
+        private static object Execute(string strSql, System.Action<SQLiteCommand> setParameters)
         {
             using (SQLiteConnection conn = new SQLiteConnection(EtcTools.__DATABASE_CONN_STR__))
             using (SQLiteCommand cmd = new SQLiteCommand(strSql, conn))
             {
                 conn.Open();
                 setParameters(cmd);
-                cmd.ExecuteNonQuery();
+                return cmd.ExecuteScalar();
             }
         }
     }

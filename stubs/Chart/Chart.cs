@@ -205,23 +205,21 @@ namespace System.Windows.Forms.DataVisualization.Charting
             double y2Max = AxisMax(AxisType.Secondary);
 
             using (var font = new Font(Font.FontFamily, 9F))
+            using (var grid = new Pen(area.AxisY.MajorGrid.LineColor))
+            using (var brush1 = new SolidBrush(area.AxisY.LabelStyle.ForeColor))
+            using (var brush2 = new SolidBrush(area.AxisY2.LabelStyle.ForeColor))
+            using (var brushX = new SolidBrush(area.AxisX.LabelStyle.ForeColor))
             {
                 for (int i = 0; i <= 5; i++)
                 {
                     float y = plot.Bottom - plot.Height * i / 5;
-                    using (var grid = new Pen(area.AxisY.MajorGrid.LineColor))
-                    using (var brush1 = new SolidBrush(area.AxisY.LabelStyle.ForeColor))
-                    using (var brush2 = new SolidBrush(area.AxisY2.LabelStyle.ForeColor))
-                    using (var brushX = new SolidBrush(area.AxisX.LabelStyle.ForeColor))
-                    {
-                        g.DrawLine(grid, plot.Left, y, plot.Right, y);
-                        string label1 = (y1Max * i / 5).ToString("0.#");
-                        g.DrawString(label1, font, brush1, plot.Left - 8 - g.MeasureString(label1, font).Width, y - 7);
-                        g.DrawString((y2Max * i / 5).ToString("0.#"), font, brush2, plot.Right + 8, y - 7);
-                        string labelX = (xMin + (xMax - xMin) * i / 5).ToString("0.#");
-                        float x = plot.Left + plot.Width * i / 5;
-                        g.DrawString(labelX, font, brushX, x - g.MeasureString(labelX, font).Width / 2, plot.Bottom + 5);
-                    }
+                    g.DrawLine(grid, plot.Left, y, plot.Right, y);
+                    string label1 = (y1Max * i / 5).ToString("0.#");
+                    g.DrawString(label1, font, brush1, plot.Left - 8 - g.MeasureString(label1, font).Width, y - 7);
+                    g.DrawString((y2Max * i / 5).ToString("0.#"), font, brush2, plot.Right + 8, y - 7);
+                    string labelX = (xMin + (xMax - xMin) * i / 5).ToString("0.#");
+                    float x = plot.Left + plot.Width * i / 5;
+                    g.DrawString(labelX, font, brushX, x - g.MeasureString(labelX, font).Width / 2, plot.Bottom + 5);
                 }
             }
 
