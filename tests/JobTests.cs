@@ -233,18 +233,26 @@ namespace DraleRen.Tests
         [Fact]
         public void PopUpOpensFromTheMainWindowAndItsButtonsWork()
         {
-            using (MainForm form = TestApp.Start(Database(null)))
+            using (MainForm form = TestApp.Start(Database(new Dictionary<string, object> { { "SYS_TYPE", "GAS" } })))
             {
-                bool opened = false;
-                TestApp.WhileModal(() => TestApp.Get<Button>(form, "btnConfig").PerformClick(), modal =>
+                // The pop-up as the main window's button opens it: modal, over the smoke test screen.
+                void InPopUp(Action<Form> action)
                 {
-                    if (modal is MainConfigPop)
+                    bool opened = false;
+                    TestApp.WhileModal(() => TestApp.Get<Button>(form, "btnConfig").PerformClick(), modal =>
                     {
-                        opened = true;
-                        Assert.True((bool)TestApp.Call(modal, "ProcessCmdKey", new Message(), Keys.Escape));
-                    }
-                });
-                Assert.True(opened);
+                        if (modal is MainConfigPop)
+                        {
+                            opened = true;
+                            action(modal);
+                        }
+                    });
+                    Assert.True(opened);
+                    Assert.Empty(Application.OpenForms.OfType<MainConfigPop>());
+                    Assert.True(form.Enabled);
+                }
+
+                InPopUp(pop => Assert.True((bool)TestApp.Call(pop, "ProcessCmdKey", new Message(), Keys.Escape)));
 
                 using (var pop = new MainConfigPop(form))
                 {
@@ -254,13 +262,18 @@ namespace DraleRen.Tests
                         Assert.Equal(new[] { CommonRes.MSG_WAR_COMMING }, TestApp.Answering(DialogResult.OK, () => Click(pop, name)));
                     }
                     Assert.True(pop.Visible);
-
-                    // With another system type chosen, OPA switches to the settings screen.
-                    EtcTools.__SYSTEM_CONFIG_DS__.SYS_TYPE = "GAS";
-                    Click(pop, "btnOpa");
-                    Assert.False(pop.Visible);
-                    Assert.True(Menu005(form).Visible);
                 }
+
+                // With another system type saved, OPA closes the pop-up and shows the settings screen.
+                InPopUp(pop => Click(pop, "btnOpa"));
+                Assert.True(Menu005(form).Visible);
+                Assert.True(form.btnMenu_05.IS_SELECTED);
+
+                // With OPA already chosen, OPA only closes the pop-up.
+                EtcTools.__SYSTEM_CONFIG_DS__.SYS_TYPE = "OPA";
+                Click(form, "btnMenu_01");
+                InPopUp(pop => Click(pop, "btnOpa"));
+                Assert.True(Menu001(form).Visible);
             }
         }
 
