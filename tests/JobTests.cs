@@ -156,7 +156,7 @@ namespace DraleRen.Tests
                 TestApp.Call(grid, "OnCellClick", new DataGridViewCellEventArgs(grid.Columns["UPDATE"].Index, 1));
                 Assert.Equal(30L, TestApp.Rows("CO_RULES_TBL").Single(r => (string)r["RULES_NAME"] == "TRUCK")["RULES_LIMIT"]);
 
-                TestApp.Get<Button>(form, "btnMenu_01").PerformClick();
+                Click(form, "btnMenu_01");
                 Assert.Equal(new[] { "BUS", "TRUCK" }, CarTypes(form));
                 TestApp.Get<ComboBox>(Menu001(form), "cmbCarType").SelectedIndex = 1;
                 Assert.Equal("30", Text(Menu001(form), "lblLastBase"));
@@ -166,7 +166,7 @@ namespace DraleRen.Tests
                     () => TestApp.Call(grid, "OnCellClick", new DataGridViewCellEventArgs(grid.Columns["DELETE"].Index, 0))));
                 Assert.Equal(new object[] { "TRUCK" }, TestApp.Rows("CO_RULES_TBL").Select(r => r["RULES_NAME"]));
 
-                TestApp.Get<Button>(form, "btnMenu_01").PerformClick();
+                Click(form, "btnMenu_01");
                 Assert.Equal(new[] { "TRUCK" }, CarTypes(form));
             }
         }
@@ -239,7 +239,7 @@ namespace DraleRen.Tests
                 void InPopUp(Action<Form> action)
                 {
                     bool opened = false;
-                    TestApp.WhileModal(() => TestApp.Get<Button>(form, "btnConfig").PerformClick(), modal =>
+                    TestApp.WhileModal(() => Click(form, "btnConfig"), modal =>
                     {
                         if (modal is MainConfigPop)
                         {
