@@ -223,6 +223,14 @@ namespace DraleRen.Tests
                 Assert.True(TestApp.WaitUntil(() => Program._DC_RESULTINFO.CopyObject()._RPM_VALUE == 790, 5000));
                 Assert.Equal(12.5, Program._DC_RESULTINFO.CopyObject()._OPA_PERCENT);
 
+                // Saved as manual with the port open, Cancel shows Manual again after Auto.
+                TestApp.Answering(DialogResult.OK, () => Click(menu, "btnApply"));
+                Click(menu, "btnAuto");
+                Click(menu, "btnCancel");
+                Assert.True(TestApp.Get<BrightButton>(menu, "btnManual").IS_SELECTED);
+                Assert.False(TestApp.Get<BrightButton>(menu, "btnAuto").IS_SELECTED);
+                Assert.Equal("DisConnect", Text(menu, "btnConnect"));
+
                 Click(menu, "btnConnect");
                 Assert.False(EtcTools._SERIAL_PORT.IsOpen);
                 Assert.Equal("Connect", Text(menu, "btnConnect"));

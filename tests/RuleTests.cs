@@ -78,6 +78,18 @@ namespace DraleRen.Tests
                 Assert.Equal("Pass", JobTests.Text(menu, "lblLastDec"));
                 Assert.Equal("10", JobTests.Text(menu, "lblLastResult"));
                 Assert.False(JobTests.Running(menu));
+
+                // With the RPM start setting, a reading under RPM_NUM 700 is skipped.
+                EtcTools.__SYSTEM_CONFIG_DS__.R_OPA = "False";
+                EtcTools.__SYSTEM_CONFIG_DS__.RPM_NUM = 700;
+                JobTests.Click(menu, "btnStart");
+                TestApp.Get<Timer>(menu, "CheckTimer").Stop();
+                foreach (string line in new[] { "50,600", "4.9,800" })
+                {
+                    Program._DC_RESULTINFO.SetLine(line);
+                    TestApp.Call(menu, "CheckTimer_Tick", null, EventArgs.Empty);
+                }
+                Assert.Equal("4.9", JobTests.Text(menu, "OPA_1"));
             }
         }
 

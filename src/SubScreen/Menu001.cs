@@ -129,7 +129,9 @@ namespace DraleRen.SubScreen
 
             // Clips the vehicle number panel to rounded corners using its size at construction
             // time.
-            this.tablePiece.Region = Region.FromHrgn(EtcTools.CreateRoundRectRgn(0, 0, this.tablePiece.Width, this.tablePiece.Height, EtcTools._CORNERRADIUS, EtcTools._CORNERRADIUS));
+            IntPtr hRgn = EtcTools.CreateRoundRectRgn(0, 0, this.tablePiece.Width, this.tablePiece.Height, EtcTools._CORNERRADIUS, EtcTools._CORNERRADIUS);
+            this.tablePiece.Region = Region.FromHrgn(hRgn);
+            this.tablePiece.Region.ReleaseHrgn(hRgn);
             this.txtCarNo.Margin = new Padding(3);
 
             this.DataClear();
@@ -306,8 +308,9 @@ namespace DraleRen.SubScreen
 
             var ht = new Hashtable();
             // isHand is true for timer-driven readings and false for the manual button, so this
-            // density gate applies only to readings taken on the timer. A reading below the
-            // configured density is skipped and does not count.
+            // gate applies only to readings taken on the timer. A reading below the configured
+            // density (or, with the RPM start setting, below the configured RPM) is skipped and
+            // does not count.
             if (isHand)
             {
                 double handUse = 0;
@@ -323,8 +326,8 @@ namespace DraleRen.SubScreen
                 }
                 else
                 {
-                    double.TryParse(EtcTools.__SYSTEM_CONFIG_DS__.OPA_NUM.ToString(), out handUse);
-                    if (tmp._OPA_PERCENT < handUse)
+                    double.TryParse(EtcTools.__SYSTEM_CONFIG_DS__.RPM_NUM.ToString(), out handUse);
+                    if (tmp._RPM_VALUE < handUse)
                     {
                         return;
                     }

@@ -112,23 +112,27 @@ namespace DraleRen.SubScreen
             {
                 var aDgv = _src as DataGridView;
                 string aStrRowIdx = (_evt.RowIndex + 1).ToString();
-                var aStrFormat = new StringFormat()
+                using (var aStrFormat = new StringFormat()
                 {
                     Alignment = StringAlignment.Center,
                     LineAlignment = StringAlignment.Center
-                };
-                var aRctHeader = new Rectangle(_evt.RowBounds.Left, _evt.RowBounds.Top, aDgv.RowHeadersWidth, _evt.RowBounds.Height);
-                _evt.Graphics.DrawString(aStrRowIdx, aDgv.DefaultCellStyle.Font, new SolidBrush(aDgv.DefaultCellStyle.ForeColor), aRctHeader, aStrFormat);
+                })
+                using (var aBrush = new SolidBrush(aDgv.DefaultCellStyle.ForeColor))
+                {
+                    var aRctHeader = new Rectangle(_evt.RowBounds.Left, _evt.RowBounds.Top, aDgv.RowHeadersWidth, _evt.RowBounds.Height);
+                    _evt.Graphics.DrawString(aStrRowIdx, aDgv.DefaultCellStyle.Font, aBrush, aRctHeader, aStrFormat);
+                }
             };
             //Add event 
+            KeyPressEventHandler aLimitKeyPress = null;
             dataGridRule.EditingControlShowing += (_src, _evt) =>
             {
-                // The handler is attached every time a LIMIT cell enters edit mode, and the grid
-                // reuses its editing control, so repeated edits stack more KeyPress handlers on
-                // the same control.
+                // The grid reuses its editing control, so the handler attached for the last LIMIT
+                // edit is taken off first: one handler for a LIMIT cell, none for another column.
+                _evt.Control.KeyPress -= aLimitKeyPress;
                 if (dataGridRule.CurrentCell.OwningColumn.Name == "LIMIT")
                 {
-                    _evt.Control.KeyPress += new KeyPressEventHandler((_ctl, _e) =>
+                    _evt.Control.KeyPress += aLimitKeyPress = new KeyPressEventHandler((_ctl, _e) =>
                     {
                         if (_e.KeyChar == '\r')
                         {
@@ -294,6 +298,15 @@ namespace DraleRen.SubScreen
                         catch (Exception) { }
                     }
                 }
+            }
+            else
+            {
+                // Saved as manual: Manual with DisConnect here; a closed port gets Connect below.
+                btnManual.IS_SELECTED = true;
+                btnAuto.IS_SELECTED = false;
+
+                btnConnect.Visible = true;
+                btnConnect.Text = "DisConnect";
             }
 
             // This check runs after the auto-open attempt. If the port failed to open, even in
