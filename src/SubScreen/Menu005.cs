@@ -301,12 +301,8 @@ namespace DraleRen.SubScreen
             }
             else
             {
-                // Saved as manual: Manual with DisConnect here; a closed port gets Connect below.
-                btnManual.IS_SELECTED = true;
-                btnAuto.IS_SELECTED = false;
-
-                btnConnect.Visible = true;
-                btnConnect.Text = "DisConnect";
+                // Saved as manual: shown as the Manual button shows it, whatever the port's state.
+                btnManual_Click(btnManual, EventArgs.Empty);
             }
 
             // This check runs after the auto-open attempt. If the port failed to open, even in
