@@ -251,12 +251,12 @@ namespace DraleRen.SubScreen
             // Elapsed seconds since start, rounded to 0.1, used as the chart X value. Example:
             // 2345 ms gives 2.3.
             var ts = DateTime.Now - this._START_TIME;
-            var ms = Math.Round(ts.TotalMilliseconds / 1000, 1);
+            var sec = Math.Round(ts.TotalMilliseconds / 1000, 1);
 
             var tmp = Program._DC_RESULTINFO.CopyObject();
 
-            this.chartMain.Series["Opacity"].Points.AddXY(ms, tmp._OPA_PERCENT);
-            this.chartMain.Series["RPM"].Points.AddXY(ms, tmp._RPM_VALUE);
+            this.chartMain.Series["Opacity"].Points.AddXY(sec, tmp._OPA_PERCENT);
+            this.chartMain.Series["RPM"].Points.AddXY(sec, tmp._RPM_VALUE);
 
             this.lblCurOpa.Text = tmp._OPA_PERCENT.ToString();
             this.lblCurRpm.Text = tmp._RPM_VALUE.ToString();
@@ -302,32 +302,28 @@ namespace DraleRen.SubScreen
         /// is dropped so the window always holds the last three. The test ends at the first pass
         /// from reading 3 on, or after reading 5 regardless.
         /// </summary>
-        private void CheckProcess(bool isHand = false)
+        private void CheckProcess(bool isTimer = false)
         {
             var tmp = Program._DC_RESULTINFO.CopyObject();
 
             var ht = new Hashtable();
-            // isHand is true for timer-driven readings and false for the manual button, so this
-            // gate applies only to readings taken on the timer. A reading below the configured
-            // density (or, with the RPM start setting, below the configured RPM) is skipped and
-            // does not count.
-            if (isHand)
+            // Only readings taken on the timer are gated: a reading below the configured density
+            // (or, with the RPM start setting, below the configured RPM) is skipped and does not
+            // count.
+            if (isTimer)
             {
-                double handUse = 0;
                 bool isOpa = false;
                 bool.TryParse(EtcTools.__SYSTEM_CONFIG_DS__.R_OPA, out isOpa);
                 if (isOpa)
                 {
-                    double.TryParse(EtcTools.__SYSTEM_CONFIG_DS__.OPA_NUM.ToString(), out handUse);
-                    if (tmp._OPA_PERCENT < handUse)
+                    if (tmp._OPA_PERCENT < EtcTools.__SYSTEM_CONFIG_DS__.OPA_NUM)
                     {
                         return;
                     }
                 }
                 else
                 {
-                    double.TryParse(EtcTools.__SYSTEM_CONFIG_DS__.RPM_NUM.ToString(), out handUse);
-                    if (tmp._RPM_VALUE < handUse)
+                    if (tmp._RPM_VALUE < EtcTools.__SYSTEM_CONFIG_DS__.RPM_NUM)
                     {
                         return;
                     }
@@ -367,7 +363,7 @@ namespace DraleRen.SubScreen
                 this.OPA_3.Text = tmp._OPA_PERCENT.ToString();
                 this.RPM_3.Text = tmp._RPM_VALUE.ToString();
                 this.TIME_3.Text = curTime.ToString("HH:mm:ss");
-                if (this.CheckProc())
+                if (this.JudgeResult())
                 {
                     this.EndProcess();
                 }
@@ -380,7 +376,7 @@ namespace DraleRen.SubScreen
                 this.OPA_4.Text = tmp._OPA_PERCENT.ToString();
                 this.RPM_4.Text = tmp._RPM_VALUE.ToString();
                 this.TIME_4.Text = curTime.ToString("HH:mm:ss");
-                if (this.CheckProc())
+                if (this.JudgeResult())
                 {
                     this.EndProcess();
                 }
@@ -393,7 +389,7 @@ namespace DraleRen.SubScreen
                 this.RPM_5.Text = tmp._RPM_VALUE.ToString();
                 this.TIME_5.Text = curTime.ToString("HH:mm:ss");
                 // The fifth reading is judged with the spread check off and always ends the test.
-                this.CheckProc(true);
+                this.JudgeResult(true);
                 this.EndProcess();
             }
             else
@@ -408,9 +404,9 @@ namespace DraleRen.SubScreen
         /// readings are held. Example: 2.0, 3.5, 4.1 gives a sum of 9.6, a shown average of 3 and a
         /// spread of 2.1.
         /// </summary>
-        private bool CheckProc(bool isLast = false)
+        private bool JudgeResult(bool isLast = false)
         {
-            var rtnB = false;
+            var isPass = false;
 
             double sumOpa = 0;
             double sumRpm = 0;
@@ -437,24 +433,24 @@ namespace DraleRen.SubScreen
                     // The spread limit here is the literal 5, not the value shown in lblDefBase.
                     if (opaDef <= 5)
                     {
-                        rtnB = true;
+                        isPass = true;
                         this.lblLastDec.Text = "Pass";
                     }
                     else
                     {
-                        rtnB = false;
+                        isPass = false;
                         this.lblLastDec.Text = "Fail";
                     }
                 }
                 else
                 {
-                    rtnB = true;
+                    isPass = true;
                     this.lblLastDec.Text = "Pass";
                 }
             }
             else
             {
-                rtnB = false;
+                isPass = false;
                 this.lblLastDec.Text = "Fail";
             }
 
@@ -475,7 +471,7 @@ namespace DraleRen.SubScreen
             result.InsertIntoDB();
 
 
-            return rtnB;
+            return isPass;
         }
 
         /// <summary>
@@ -511,9 +507,9 @@ namespace DraleRen.SubScreen
         private void Title_Timer_Tick(object sender, EventArgs e)
         {
             var ts = DateTime.Now - this.titleTime;
-            var ms = (int)Math.Round(ts.TotalMilliseconds / 1000, 0);
+            var sec = (int)Math.Round(ts.TotalMilliseconds / 1000, 0);
 
-            var strTitle = string.Format(@"Smoke Testing {0} - {1}", this._DC_CHECK_INFO.Count+1, ms);
+            var strTitle = string.Format(@"Smoke Testing {0} - {1}", this._DC_CHECK_INFO.Count+1, sec);
             this.chartMain.Titles[0].Text = strTitle;
         }
 
