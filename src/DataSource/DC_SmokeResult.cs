@@ -104,7 +104,7 @@ namespace DraleRen.DataSource
             {
                 string propName = property.Name;
 
-                if (property.PropertyType == typeof(String) || property.PropertyType == typeof(String))
+                if (property.PropertyType == typeof(String))
                 {
                     value = property.GetValue(this) as string;
                     if (false == string.IsNullOrEmpty(value))

@@ -185,12 +185,10 @@ namespace DraleRen.SubScreen
                 item.Points.AddXY(0, 0);
             }
 
-            // TIME_5, OPA_5 and RPM_5 appear twice; setting their text twice has no further
-            // effect.
-            var arr_time = new Label[] { this.TIME_1, this.TIME_2, this.TIME_3, this.TIME_4, this.TIME_5, this.TIME_5 };
+            var arr_time = new Label[] { this.TIME_1, this.TIME_2, this.TIME_3, this.TIME_4, this.TIME_5 };
             var arr_ctrl = new Label[] {
-                this.OPA_1, this.OPA_2, this.OPA_3, this.OPA_4, this.OPA_5, this.OPA_5,
-                this.RPM_1, this.RPM_2, this.RPM_3, this.RPM_4, this.RPM_5, this.RPM_5,
+                this.OPA_1, this.OPA_2, this.OPA_3, this.OPA_4, this.OPA_5,
+                this.RPM_1, this.RPM_2, this.RPM_3, this.RPM_4, this.RPM_5,
                 this.lblLastDec, this.lblLastResult, this.lblDefResult,
                 this.lblCurOpa, this.lblCurRpm, };
 
@@ -342,7 +340,7 @@ namespace DraleRen.SubScreen
             ht.Add("RPM", tmp._RPM_VALUE);
             this._DC_CHECK_INFO.Add(ht);
 
-            var curCnt = this._DC_CHECK_INFO.Count();
+            var curCnt = this._DC_CHECK_INFO.Count;
             if (curCnt == 1)
             {
                 this._DC_RESULT_INFO.Add(ht);
@@ -408,11 +406,7 @@ namespace DraleRen.SubScreen
         {
             var isPass = false;
 
-            double sumOpa = 0;
-            double sumRpm = 0;
-
-            sumOpa = this._DC_RESULT_INFO.Sum(ht => Convert.ToDouble(ht["OPA"]));
-            sumRpm = (from ht in this._DC_RESULT_INFO select Convert.ToInt32(ht["RPM"])).Sum();
+            double sumOpa = this._DC_RESULT_INFO.Sum(ht => Convert.ToDouble(ht["OPA"]));
             // Spread is the max minus min smoke density in the window, rounded to one decimal. Min
             // and Max throw on an empty list, so this must only run after at least one reading was
             // added.

@@ -390,7 +390,7 @@ namespace DraleRen.SubScreen
             string aStrCarType = txtCarType.Text.Trim();
 
             // 중복 체크
-            if (EtcTools.__DC_RULES__.FindIndex(item => (item.RULES_NAME.ToString() == aStrCarType)) >= 0)
+            if (EtcTools.__DC_RULES__.FindIndex(item => (item.RULES_NAME == aStrCarType)) >= 0)
             {
                 MessageBox.Show(CommonRes.MSG_WAR_SAME_VALUE); //동일한 값이 있습니다. 
                 txtCarType.Focus();
